@@ -194,9 +194,9 @@ namespace TestPro
             PlayerMovementTimer.Interval = 50;
             // Image.FromFile resolves the relative path against the working directory and throws
             // if the file is missing. Each enemy gets a newly loaded Image here.
-            enemy1.BackgroundImage = Image.FromFile(@"Bilder\Enemy.png");
-            enemy2.BackgroundImage = Image.FromFile(@"Bilder\Enemy.png");
-            enemy3.BackgroundImage = Image.FromFile(@"Bilder\Enemy.png");
+            enemy1.BackgroundImage = Image.FromFile(@"Bilder/Enemy.png");
+            enemy2.BackgroundImage = Image.FromFile(@"Bilder/Enemy.png");
+            enemy3.BackgroundImage = Image.FromFile(@"Bilder/Enemy.png");
             KI.behavior = "Agressive";
         }
         private void TimerZeit_Tick(object sender, EventArgs e)

@@ -62,7 +62,7 @@ namespace TestPro
                 Random rnd = new Random();
                 int cointextend = rnd.Next(0, coinblocks.Count());
                 Panel mycoin = coinblocks[cointextend];
-                mycoin.BackgroundImage = Image.FromFile("Bilder\\Specitem.png");
+                mycoin.BackgroundImage = Image.FromFile("Bilder/Specitem.png");
                 // Retagging turns this coin into the special item when it is picked up.
                 mycoin.Tag = "Specitem";
             }
@@ -103,17 +103,17 @@ namespace TestPro
                 if (move == true)
                 {
                     Player.Tag = "Left";
-                    // The mouth image alternates on each tick that moves. The file name is Bilder\
+                    // The mouth image alternates on each tick that moves. The file name is Bilder/
                     // + PacManPic + Open_/Close_ + direction, for example
-                    // Bilder\PacManRageOpen_Left.png, so changing PacManPic swaps every sprite.
+                    // Bilder/PacManRageOpen_Left.png, so changing PacManPic swaps every sprite.
                     if (pacmanmouth)
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\"+PacManPic + "Close_Left.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/"+PacManPic + "Close_Left.png");
                         pacmanmouth = false;
                     }
                     else
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Left.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Left.png");
                         pacmanmouth = true;
                     }
                     Player.Location = new Point(Player.Location.X - 10, Player.Location.Y);
@@ -140,12 +140,12 @@ namespace TestPro
                     Player.Tag = "Right";
                     if (pacmanmouth)
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Close_Right.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Right.png");
                         pacmanmouth = false;
                     }
                     else
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Right.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Right.png");
                         pacmanmouth = true;
                     }
                     Player.Location = new Point(Player.Location.X + 10, Player.Location.Y);
@@ -170,12 +170,12 @@ namespace TestPro
                     Player.Tag = "Up";
                     if (pacmanmouth)
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Close_Up.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Up.png");
                         pacmanmouth = false;
                     }
                     else
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Up.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Up.png");
                         pacmanmouth = true;
                     }
                     Player.Location = new Point(Player.Location.X, Player.Location.Y - 10);
@@ -200,12 +200,12 @@ namespace TestPro
                     Player.Tag = "Down";
                     if (pacmanmouth)
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Close_Down.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Down.png");
                         pacmanmouth = false;
                     }
                     else
                     {
-                        Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Down.png");
+                        Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Down.png");
                         pacmanmouth = true;
                     }
                     Player.Location = new Point(Player.Location.X, Player.Location.Y + 10);
@@ -243,9 +243,9 @@ namespace TestPro
                         RageMode = true;
                         RageTimer.Start();
                         PacManPic = "PacManRage";
-                        enemy1.BackgroundImage = Image.FromFile("Bilder\\Enemyscar.png");
-                        enemy2.BackgroundImage = Image.FromFile("Bilder\\Enemyscar.png");
-                        enemy3.BackgroundImage = Image.FromFile("Bilder\\Enemyscar.png");
+                        enemy1.BackgroundImage = Image.FromFile("Bilder/Enemyscar.png");
+                        enemy2.BackgroundImage = Image.FromFile("Bilder/Enemyscar.png");
+                        enemy3.BackgroundImage = Image.FromFile("Bilder/Enemyscar.png");
                         KI.behavior = "Hide";
                         // A shorter interval makes the player timer tick more often, so the player
                         // moves faster while the enemies keep their own timer.
@@ -341,9 +341,9 @@ namespace TestPro
                     {
                         Player.Tag = "Up";
                         if (pacmanmouth)
-                            Player.BackgroundImage = Image.FromFile("Bilder\\"+PacManPic + "Close_Up.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/"+PacManPic + "Close_Up.png");
                         else
-                            Player.BackgroundImage = Image.FromFile("Bilder\\"+PacManPic + "Open_Up.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/"+PacManPic + "Open_Up.png");
                     }
                     else
                     {
@@ -360,9 +360,9 @@ namespace TestPro
                     {
                         Player.Tag = "Left";
                         if (pacmanmouth)
-                            Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Close_Left.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Left.png");
                         else
-                            Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Left.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Left.png");
                     }
                     else
                     {
@@ -377,9 +377,9 @@ namespace TestPro
                     {
                         Player.Tag = "Down";
                         if (pacmanmouth)
-                            Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Close_Down.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Down.png");
                         else
-                            Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Down.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Down.png");
                     }
                     else
                     {
@@ -394,9 +394,9 @@ namespace TestPro
                     {
                         Player.Tag = "Right";
                         if (pacmanmouth)
-                            Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Close_Right.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Right.png");
                         else
-                            Player.BackgroundImage = Image.FromFile("Bilder\\" + PacManPic + "Open_Right.png");
+                            Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Open_Right.png");
                     }
                     else
                     {
