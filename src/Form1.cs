@@ -17,6 +17,7 @@ namespace TestPro
         int Leben = 3;
         public static void PlayBackgroundMusic()
         {
+            new System.Media.SoundPlayer("Musik/Background.wav").PlayLooping();
         }
         Boolean RageMode = false;
         /// <summary>
@@ -51,6 +52,7 @@ namespace TestPro
             // This runs after coinblocks is filled, since it picks its target from that list.
             CreateSpecItem();
             TimerZeit.Start();
+            PlayBackgroundMusic();
         }
 
         private void CreateSpecItem()
