@@ -105,6 +105,7 @@ namespace TestPro
                 if (move == true)
                 {
                     Player.Tag = "Left";
+                    Player.BackgroundImage?.Dispose();
                     // The mouth image alternates on each tick that moves. The file name is Bilder/
                     // + PacManPic + Open_/Close_ + direction, for example
                     // Bilder/PacManRageOpen_Left.png, so changing PacManPic swaps every sprite.
@@ -140,6 +141,7 @@ namespace TestPro
                 if (move == true)
                 {
                     Player.Tag = "Right";
+                    Player.BackgroundImage?.Dispose();
                     if (pacmanmouth)
                     {
                         Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Right.png");
@@ -170,6 +172,7 @@ namespace TestPro
                 if (move == true)
                 {
                     Player.Tag = "Up";
+                    Player.BackgroundImage?.Dispose();
                     if (pacmanmouth)
                     {
                         Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Up.png");
@@ -200,6 +203,7 @@ namespace TestPro
                 if (move == true)
                 {
                     Player.Tag = "Down";
+                    Player.BackgroundImage?.Dispose();
                     if (pacmanmouth)
                     {
                         Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Down.png");
@@ -342,6 +346,7 @@ namespace TestPro
                     if (Player.Tag.ToString() == "Down" || testformove("Up",Player))
                     {
                         Player.Tag = "Up";
+                        Player.BackgroundImage?.Dispose();
                         if (pacmanmouth)
                             Player.BackgroundImage = Image.FromFile("Bilder/"+PacManPic + "Close_Up.png");
                         else
@@ -361,6 +366,7 @@ namespace TestPro
                     if (Player.Tag.ToString() == "Right" || testformove("Left",Player))
                     {
                         Player.Tag = "Left";
+                        Player.BackgroundImage?.Dispose();
                         if (pacmanmouth)
                             Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Left.png");
                         else
@@ -378,6 +384,7 @@ namespace TestPro
                     if (Player.Tag.ToString() == "Up" || testformove("Down",Player))
                     {
                         Player.Tag = "Down";
+                        Player.BackgroundImage?.Dispose();
                         if (pacmanmouth)
                             Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Down.png");
                         else
@@ -395,6 +402,7 @@ namespace TestPro
                     if (Player.Tag.ToString() == "Left" || testformove("Right",Player))
                     {
                         Player.Tag = "Right";
+                        Player.BackgroundImage?.Dispose();
                         if (pacmanmouth)
                             Player.BackgroundImage = Image.FromFile("Bilder/" + PacManPic + "Close_Right.png");
                         else
@@ -499,6 +507,7 @@ namespace TestPro
             {
                 heart1.Hide();
                 PlayerMovementTimer.Stop();
+                EnemyMovementTimer.Stop();
                 RageTimer.Stop();
                 TimerZeit.Stop();
                 MessageBox.Show("Keine Leben mehr übrig!. Verloren");

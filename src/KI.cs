@@ -32,6 +32,9 @@ namespace TestPro
 
         //behavior
         public static string behavior = "Agressive";
+
+        //one random source for every roll, so rolls made close together still differ
+        private static Random rnd = new Random();
         
 
         //moving
@@ -64,7 +67,6 @@ namespace TestPro
                     {
                         return priodir;
                     }
-                    Random rnd = new Random();
                     // Next(1, 4) yields 1, 2 or 3, giving each of the three open sides an equal
                     // chance.
                     int random = rnd.Next(1, 4);
@@ -84,7 +86,6 @@ namespace TestPro
                 }
                 else if (testformove("Down", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     // With two options, a roll of 3 matches neither of them. Control then leaves
                     // the Up block and reaches the final return of the current direction, so about
                     // one roll in three keeps dir, which the caller then tests again.
@@ -102,7 +103,6 @@ namespace TestPro
                 }
                 else if (testformove("Down", enemy, wallblocks) && testformove("Left", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -116,7 +116,6 @@ namespace TestPro
                 }
                 else if (testformove("Left", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -158,7 +157,6 @@ namespace TestPro
             {
                 if (testformove("Up", enemy, wallblocks) && testformove("Left", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -176,7 +174,6 @@ namespace TestPro
                 }
                 else if (testformove("Up", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -191,7 +188,6 @@ namespace TestPro
                 }
                 else if (testformove("Up", enemy, wallblocks) && testformove("Left", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -205,7 +201,6 @@ namespace TestPro
                 }
                 else if (testformove("Left", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -243,7 +238,6 @@ namespace TestPro
             {
                 if (testformove("Down", enemy, wallblocks) && testformove("Up", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -261,7 +255,6 @@ namespace TestPro
                 }
                 else if (testformove("Down", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -276,7 +269,6 @@ namespace TestPro
                 }
                 else if (testformove("Down", enemy, wallblocks) && testformove("Up", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -290,7 +282,6 @@ namespace TestPro
                 }
                 else if (testformove("Up", enemy, wallblocks) && testformove("Right", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -328,7 +319,6 @@ namespace TestPro
             {
                 if (testformove("Down", enemy, wallblocks) && testformove("Up", enemy, wallblocks) && testformove("Left", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -346,7 +336,6 @@ namespace TestPro
                 }
                 else if (testformove("Down", enemy, wallblocks) && testformove("Up", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -361,7 +350,6 @@ namespace TestPro
                 }
                 else if (testformove("Down", enemy, wallblocks) && testformove("Left", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -375,7 +363,6 @@ namespace TestPro
                 }
                 else if (testformove("Left", enemy, wallblocks) && testformove("Up", enemy, wallblocks))
                 {
-                    Random rnd = new Random();
                     int random = rnd.Next(1, 4);
 
                     if (random == 1)
@@ -415,7 +402,6 @@ namespace TestPro
         //other dirrection
         private static string priodirection(Panel enemy, Panel player, List<Panel> wallblocks)
         {
-            Random rnd = new Random();
             // The names are crossed: xdif holds the vertical distance and ydif the horizontal one.
             // Only their sizes are used below, so the swap does not change the result.
             int xdif = player.Location.Y - enemy.Location.Y;
