@@ -402,27 +402,25 @@ namespace TestPro
         //other dirrection
         private static string priodirection(Panel enemy, Panel player, List<Panel> wallblocks)
         {
-            // The names are crossed: xdif holds the vertical distance and ydif the horizontal one.
-            // Only their sizes are used below, so the swap does not change the result.
-            int xdif = player.Location.Y - enemy.Location.Y;
-            int ydif = player.Location.X - enemy.Location.X;
+            int ydif = player.Location.Y - enemy.Location.Y;
+            int xdif = player.Location.X - enemy.Location.X;
 
-            if (ydif < 0)
+            if (xdif < 0)
             {
                 // Distances are made absolute so the 200 px cut-off applies on either side of the
                 // enemy.
-                ydif = ydif * (-1);
-            }
-            if (xdif < 0)
-            {
                 xdif = xdif * (-1);
+            }
+            if (ydif < 0)
+            {
+                ydif = ydif * (-1);
             }
 
 
             // There is no preference only when the player is more than 200 px away on both axes.
             // For example, 300 px to the right and 100 px down still counts as near and goes on to
             // the diagonal cases.
-            if (ydif > 200 && xdif > 200)
+            if (xdif > 200 && ydif > 200)
             {
                 return null;
             }
