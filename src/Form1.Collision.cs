@@ -87,12 +87,10 @@ namespace TestPro
         /// </summary>
         private bool testforcollision(string dir)
         {
-            Panel pan;
             if (dir == "Down")
             {
-                foreach (var item in wallblocks)
+                foreach (var pan in wallblocks)
                 {
-                    pan = item;
                     // Matches are exact, so positions must sit on a 10-pixel grid, with the
                     // player's X from pan X - 30 to pan X + 30. Example: player (100, 60) and
                     // block (90, 100) give 60 + 10 = 100 - 30 and 100 = 90 + 10, so the step is
@@ -116,9 +114,8 @@ namespace TestPro
             }
             else if (dir == "Up")
             {
-                foreach (var item in wallblocks)
+                foreach (var pan in wallblocks)
                 {
-                    pan = item;
                     if (((Player.Location.Y - 10) == (pan.Location.Y + 30)) && Player.Location.X == pan.Location.X)
                     { return false; }
                     else if (((Player.Location.Y - 10) == (pan.Location.Y + 30)) && Player.Location.X == (pan.Location.X + 10))
@@ -138,9 +135,8 @@ namespace TestPro
             }
             else if (dir == "Left")
             {
-                foreach (var item in wallblocks)
+                foreach (var pan in wallblocks)
                 {
-                    pan = item;
                     // The same rule applies along X: a step left is blocked when X - 10 equals the
                     // block's X + 30 and Y is within 30 of the block's Y on the grid.
                     if (((Player.Location.X - 10) == (pan.Location.X + 30)) && Player.Location.Y == pan.Location.Y)
@@ -162,9 +158,8 @@ namespace TestPro
             }
             else
             {
-                foreach (var item in wallblocks)
+                foreach (var pan in wallblocks)
                 {
-                    pan = item;
                     if (((Player.Location.X + 10) == (pan.Location.X - 30)) && Player.Location.Y == pan.Location.Y)
                     { return false; }
                     else if (((Player.Location.X + 10) == (pan.Location.X - 30)) && Player.Location.Y == (pan.Location.Y + 10))
