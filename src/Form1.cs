@@ -62,8 +62,8 @@ namespace TestPro
             if (coinblocks.Count >= 10)
             {
                 Random rnd = new Random();
-                int cointextend = rnd.Next(0, coinblocks.Count());
-                Panel mycoin = coinblocks[cointextend];
+                int coinindex = rnd.Next(0, coinblocks.Count());
+                Panel mycoin = coinblocks[coinindex];
                 mycoin.BackgroundImage = Image.FromFile("Bilder/Specitem.png");
                 // Retagging turns this coin into the special item when it is picked up.
                 mycoin.Tag = "Specitem";
@@ -228,7 +228,7 @@ namespace TestPro
 
             EnemyColision();
 
-            int Coincount = 0;
+            int coinindex = 0;
             foreach (Panel item in coinblocks)
             {
                 // Pickup needs the exact same Location. The player steps 10 px per tick, so coins
@@ -238,8 +238,7 @@ namespace TestPro
                     item.Hide();
                     // Removing from the list being enumerated is only possible because the loop
                     // breaks right after. Without the break, the next iteration would throw.
-                    // Coincount is the current item's index.
-                    coinblocks.RemoveAt(Coincount);
+                    coinblocks.RemoveAt(coinindex);
                     points++;
                     lblPunkte.Text = "x " + points;
                     // The special item stays in coinblocks, so it also scores a point and must be
@@ -259,7 +258,7 @@ namespace TestPro
                     }
                     break;
                 }
-                Coincount++;
+                coinindex++;
             }
             if (coinblocks.Count == 0)
             {
